@@ -1,0 +1,8 @@
+namespace LightSwitchApplication.Implementation
+{
+    using Microsoft.LightSwitch.Validation;
+    
+    public partial class QuickCodeRecord
+    {
+    }
+}

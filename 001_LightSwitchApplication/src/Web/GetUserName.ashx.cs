@@ -1,0 +1,27 @@
+using System;
+using System.Web;
+
+using Microsoft.LightSwitch;
+using Microsoft.LightSwitch.Framework;
+using Microsoft.LightSwitch.Framework.Server;
+
+namespace LightSwitchApplication.Web
+{
+    public class GetUserName : IHttpHandler
+    {
+
+        public void ProcessRequest(HttpContext context)
+        {
+            using (var dataWorkspace = ServerApplicationContext.CreateContext())
+            {
+                context.Response.ContentType = "text/plain";
+                context.Response.Write(dataWorkspace.Application.User.Name.ToLower());
+            }
+        }
+
+        public bool IsReusable
+        {
+            get { return false; }
+        }
+    }
+}

@@ -235,7 +235,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return base.Details.DataWorkspace;
+                return (global::LightSwitchApplication.DataWorkspace)base.Details.DataWorkspace;
             }
         }
 

@@ -16,6 +16,8 @@ using System.Data.Objects;
 using System.IO;
 using System.Drawing;
 using System.Security.Principal;
+using ApplicationData = LightSwitchApplication.Implementation.ApplicationData;
+using Picture = LightSwitchApplication.Implementation.Picture;
 
 #endregion
 

@@ -1,0 +1,57 @@
+// Test helper: a fresh database per use. A new temp folder holds a copy of the app's schema script
+// (App_Data/ApplicationData.sql); AppDomain "DataDirectory" points at it, so the "_IntrinsicData" connection string
+// (app.config, as in Web.config) creates ApplicationData.db there on first open.
+using System;
+using System.Configuration;
+using System.Data.EntityClient;
+using System.IO;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LightSwitchApplication.Tests
+{
+    using LightSwitchApplication.Implementation;   // its entities, not the public ones of the same names
+
+    public sealed class TestDatabase : IDisposable
+    {
+        public string Folder { get; } = Path.Combine(Path.GetTempPath(), "appdata-" + Guid.NewGuid().ToString("N"));
+
+        public TestDatabase()
+        {
+            Directory.CreateDirectory(Folder);
+            File.Copy(Path.Combine(WebRoot, "App_Data", "ApplicationData.sql"), Path.Combine(Folder, "ApplicationData.sql"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
+            SqlServerReplacement.Factory.Register();
+        }
+
+        // 001_LightSwitchApplication/src, found upwards from the test assembly.
+        public static string WebRoot
+        {
+            get
+            {
+                for (var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
+                {
+                    string root = Path.Combine(d.FullName, "001_LightSwitchApplication", "src");
+                    if (Directory.Exists(root)) return root;
+                }
+                throw new DirectoryNotFoundException("001_LightSwitchApplication/src");
+            }
+        }
+
+        public ApplicationData CreateContext()
+        {
+            var builder = new EntityConnectionStringBuilder
+            {
+                Metadata = "res://*/ApplicationData.csdl|res://*/ApplicationData.ssdl|res://*/ApplicationData.msl",
+                Provider = "System.Data.SqlClient",
+                ProviderConnectionString = ConfigurationManager.ConnectionStrings["_IntrinsicData"].ConnectionString
+            };
+            return new ApplicationData(builder.ConnectionString);
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
+        }
+    }
+}

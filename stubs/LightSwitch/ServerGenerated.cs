@@ -169,22 +169,16 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         where TObjectContext : ObjectContext
         where TDomainService : DomainService, new()
     {
-        private TDomainService domainService;
-
         protected RiaDataServiceImplementation(IDataService dataService)
             : base(dataService)
         {
         }
 
-        private TDomainService DomainService
-        {
-            get { return this.domainService ?? (this.domainService = new TDomainService()); }
-        }
-
         // Calls the domain service's query method of that name; its rows (or single row) become implementation entities.
+        // As in WCF RIA Services, each query and each set of changes gets a domain service of its own.
         protected IEnumerable<T> CreateQuery<T>(string queryName, params object[] parameters)
         {
-            return this.ToImplementation(typeof(T), this.Call(typeof(TDomainService).GetMethod(queryName), parameters)).Cast<T>();
+            return this.ToImplementation(typeof(T), Call(new TDomainService(), typeof(TDomainService).GetMethod(queryName), parameters)).Cast<T>();
         }
 
         protected virtual Type ConvertType(Type outerType)
@@ -207,7 +201,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             Type rows = typeof(IQueryable<>).MakeGenericType(this.ConvertType(implementationType));
             MethodInfo query = typeof(TDomainService).GetMethods().First(m => m.ReturnType == rows
                 && m.GetCustomAttributes(typeof(QueryAttribute), true).Cast<QueryAttribute>().Any(q => q.IsDefault));
-            return this.ToImplementation(implementationType, this.Call(query, new object[0]));
+            return this.ToImplementation(implementationType, Call(new TDomainService(), query, new object[0]));
         }
 
         internal override IEntityImplementation AddNew<T>(string entitySetName)
@@ -223,6 +217,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         // copies the inner entity back, so that what the service set (an Id, a file name) reaches the caller.
         internal override void Save(IList<IEntityDetails> changes)
         {
+            var domainService = new TDomainService();
             foreach (IEntityDetails change in changes)
             {
                 object inner = this.ConvertEntity(change.Implementation);
@@ -230,16 +225,16 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                 MethodInfo method = typeof(TDomainService).GetMethods().FirstOrDefault(m => m.Name.StartsWith(verb, StringComparison.Ordinal)
                     && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == inner.GetType());
                 if (method == null) throw new NotSupportedException(verb + " of " + change.Set.Name + " is not supported.");
-                this.Call(method, new[] { inner });
+                Call(domainService, method, new[] { inner });
                 if (change.State != EntityState.Deleted) this.UpdateResult(change.Implementation, inner);
             }
         }
 
-        private object Call(MethodInfo method, object[] parameters)
+        private static object Call(TDomainService domainService, MethodInfo method, object[] parameters)
         {
             try
             {
-                return method.Invoke(this.DomainService, parameters);
+                return method.Invoke(domainService, parameters);
             }
             catch (TargetInvocationException exception)
             {

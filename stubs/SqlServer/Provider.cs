@@ -62,9 +62,10 @@ namespace SqlServerReplacement
                 {
                     c.Open();
                     using (var t = c.BeginTransaction())
+                    using (var empty = new SqliteCommand("SELECT count(*) FROM sqlite_master", c, t))
+                    using (var create = new SqliteCommand(File.ReadAllText(script), c, t))
                     {
-                        if (Convert.ToInt64(new SqliteCommand("SELECT count(*) FROM sqlite_master", c, t).ExecuteScalar()) == 0)
-                            new SqliteCommand(File.ReadAllText(script), c, t).ExecuteNonQuery();
+                        if (Convert.ToInt64(empty.ExecuteScalar()) == 0) create.ExecuteNonQuery();
                         t.Commit();
                     }
                 }

@@ -21,6 +21,11 @@ namespace LightSwitchApplication.Tests
             Directory.CreateDirectory(Folder);
             File.Copy(Path.Combine(WebRoot, "App_Data", "ApplicationData.sql"), Path.Combine(Folder, "ApplicationData.sql"));
             AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
+            // On Mono, once System.Web's HttpRuntime is touched (Entity Framework does it), ConfigurationManager reads
+            // through WebConfigurationManager, which outside a web host reads System.Web.dll.config in the base directory
+            // (the calling assembly's name) instead of the test's app.config: give it the same settings.
+            File.Copy(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile,
+                      Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "System.Web.dll.config"), true);
             SqlServerReplacement.Factory.Register();
         }
 

@@ -50,8 +50,10 @@ namespace LightSwitchApplication.Tests
                 Assert.Equal(HttpStatusCode.Found, response.StatusCode);
                 Assert.EndsWith("HTMLClient/default.htm", response.Headers.Location.OriginalString);
                 Assert.Contains("AUTH", string.Join(";", response.Headers.GetValues("Set-Cookie")));
-
-                response = LogIn(server.Client(), name, "wrong", "", "");
+            }
+            using (HttpClient client = server.Client())
+            {
+                HttpResponseMessage response = LogIn(client, name, "wrong", "", "");
                 Assert.Equal(HttpStatusCode.OK, response.StatusCode);
                 Assert.Contains("invalid login", response.Content.ReadAsStringAsync().Result);
             }
@@ -82,17 +84,18 @@ namespace LightSwitchApplication.Tests
         {
             string name = NewName();
             using (HttpClient client = SignedIn(name))
+            using (HttpClient other = server.Client())
             {
                 string json = Get(client, "Web/SetQuickCode.ashx?paramQuickCode=4711");
                 string secret = Regex.Unescape(Regex.Match(json, "^\\{\"SecretCodeString\":\"(.+)\"\\}$").Groups[1].Value);
                 Assert.NotEqual("", secret);
 
-                HttpResponseMessage response = LogIn(server.Client(), "", "", "4711", secret);
+                HttpResponseMessage response = LogIn(other, "", "", "4711", secret);
                 Assert.Equal(HttpStatusCode.Found, response.StatusCode);
                 Assert.EndsWith("HTMLClient/default.htm", response.Headers.Location.OriginalString);
 
                 Get(client, "Web/ClearQuickCode.ashx");
-                response = LogIn(server.Client(), "", "", "4711", secret);
+                response = LogIn(other, "", "", "4711", secret);
                 Assert.Contains("invalid login", response.Content.ReadAsStringAsync().Result);
             }
         }

@@ -628,7 +628,7 @@ namespace WCFRIAService
             catch { }
 
             // Open the file
-            Image _original = Image.FromFile(_temp);
+            Image _original = Image.FromFile(_temp.Replace('\\', Path.DirectorySeparatorChar));
             // Create the thumbnail
             Image _thumbnail;
 
@@ -637,7 +637,7 @@ namespace WCFRIAService
             _thumbnail = _original.GetThumbnailImage((int)(_original.Width * ratio), (int)(_original.Height * ratio), null, IntPtr.Zero); // resize it base on the ratio
 
             // Save to disk
-            _thumbnail.Save(_thumb);
+            _thumbnail.Save(_thumb.Replace('\\', Path.DirectorySeparatorChar));
 
             // Release our objects
             _original.Dispose();

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Configuration;
 using System.Threading;
 using System.Web;
 using System.Web.Hosting;
@@ -32,7 +31,6 @@ namespace LightSwitchApplication.Tests
             Directory.CreateDirectory(Path.Combine(root, "FileManager"));
             foreach (string file in Directory.GetFiles(Path.Combine(TestDatabase.WebRoot, "FileManager")))
                 File.Copy(file, Path.Combine(root, "FileManager", Path.GetFileName(file)));
-            ConfigurationManager.GetSection("connectionStrings");   // read as the test's settings, before the domain looks like a web application
             AppDomain.CurrentDomain.SetData(".appPath", root + "/");
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
             ApplicationDataTests.SignIn(userName);

@@ -178,15 +178,13 @@ namespace Microsoft.LightSwitch.Model
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ModuleFactoryAttribute : Attribute
     {
-        public ModuleFactoryAttribute(string name) { this.Name = name; }
-        public string Name { get; private set; }
+        public ModuleFactoryAttribute(string name) { }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ModuleDefinitionLoaderAttribute : Attribute
     {
-        public ModuleDefinitionLoaderAttribute(string name) { this.Name = name; }
-        public string Name { get; private set; }
+        public ModuleDefinitionLoaderAttribute(string name) { }
     }
 }
 

@@ -33,20 +33,18 @@ namespace Microsoft.LightSwitch.Framework
             get { return this.details; }
         }
 
-        public string Name
+        internal string Name
         {
             get { return this.name; }
-        }
-
-        IDataServiceCore IEntitySetCore.Service
-        {
-            get { return this.service; }
         }
 
         internal IDataServiceCore Service
         {
             get { return this.service; }
         }
+
+        string IEntitySetCore.Name { get { return this.name; } }
+        IDataServiceCore IEntitySetCore.Service { get { return this.service; } }
 
         public IDataServiceQueryable<TEntity> GetQuery()
         {

@@ -93,6 +93,8 @@ namespace LightSwitchApplication.Tests
                     Assert.Equal(File.ReadAllBytes(thumbnail), listed.FileImage);
                     Assert.Equal(13, pictures.GetUserAndDefaultPictures("alice").Execute().Count(p => p.FileImage != null));
                     Assert.Equal(600, Image.FromStream(new MemoryStream(pictures.GetBigPicture(upload.Id).FileImage)).Width);
+                    Assert.Equal(File.ReadAllBytes(Path.Combine(files, upload.ActualFileName)), pictures.BigPictures.GetQuery().Execute().Single().FileImage);
+                    Assert.Equal(upload.ActualFileName, pictures.PictureFiles.GetQuery().Execute().Single().ActualFileName);
 
                     listed.PictureName = "Keep";
                     pictures.SaveChanges();
@@ -149,6 +151,7 @@ namespace LightSwitchApplication.Tests
 
                     Assert.Equal("alice", ctx.DataWorkspace.DefaultPicturesData.GetQuickCodeRecord("code-hash", "secret-hash").UserName);
                     Assert.Null(ctx.DataWorkspace.DefaultPicturesData.GetQuickCodeRecord("code-hash", "other-hash"));
+                    Assert.Empty(ctx.DataWorkspace.DefaultPicturesData.QuickCodeRecords.GetQuery().Execute());
                 }
             }
         }

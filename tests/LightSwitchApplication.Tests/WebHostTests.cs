@@ -76,6 +76,8 @@ namespace LightSwitchApplication.Tests
                 Assert.Equal("{\"UserName\":\"" + name + "\",\"EmailAddress\":\"\"}", Get(client, "Web/GetProfile.ashx"));
                 Assert.Equal("", Get(client, "Web/UpdateProfile.ashx?EmailAddress=" + name + "%40example.com"));
                 Assert.Equal("{\"UserName\":\"" + name + "\",\"EmailAddress\":\"" + name + "@example.com\"}", Get(client, "Web/GetProfile.ashx"));
+                Assert.Equal(" UserEmailAddress is required. ", Get(client, "Web/UpdateProfile.ashx"));
+                Assert.Equal("{\"UserName\":\"" + name + "\",\"EmailAddress\":\"" + name + "@example.com\"}", Get(client, "Web/GetProfile.ashx"));
             }
         }
 

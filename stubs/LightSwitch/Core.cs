@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Reflection;
 using System.Security.Principal;
 using System.Threading;
 using System.Web;
@@ -103,6 +104,8 @@ namespace Microsoft.LightSwitch
 
 namespace Microsoft.LightSwitch.Security
 {
+    using Microsoft.LightSwitch.ServerGenerated.Implementation;
+
     public interface IUser
     {
         string Name { get; }
@@ -127,9 +130,20 @@ namespace Microsoft.LightSwitch.Security
 
     public static class ApplicationPermissions
     {
+        // The permissions that the started applications declare: the string constants of the Permissions class
+        // in each application's namespace.
         public static ReadOnlyCollection<string> AllPermissions
         {
-            get { return new ReadOnlyCollection<string>(new string[0]); }
+            get
+            {
+                var permissions = from application in ServerApplicationFactory.Applications
+                                  let declarations = application.GetType().Assembly.GetType(application.GetType().Namespace + ".Permissions")
+                                  where declarations != null
+                                  from constant in declarations.GetFields(BindingFlags.Public | BindingFlags.Static)
+                                  where constant.IsLiteral && constant.FieldType == typeof(string)
+                                  select (string)constant.GetRawConstantValue();
+                return new ReadOnlyCollection<string>(permissions.ToList());
+            }
         }
     }
 }

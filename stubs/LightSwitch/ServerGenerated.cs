@@ -31,6 +31,12 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
 
         public abstract IServerApplicationContext CreateContext();
 
+        // The applications made so far.
+        internal static IList<IServerApplication> Applications
+        {
+            get { lock (applications) return applications.Values.ToList(); }
+        }
+
         // The application of the project's assembly, made once through its exported factory.
         internal static IServerApplication Application(Assembly assembly)
         {

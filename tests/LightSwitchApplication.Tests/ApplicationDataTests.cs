@@ -64,6 +64,8 @@ namespace LightSwitchApplication.Tests
                     message.EmailCreated = DateTime.Now;
                     data.SaveChanges();
                     Assert.True(game.Id > 0 && card.Id > 0 && session.Id > 0);
+                    Assert.Equal(new[] { Permissions.SecurityAdministration, Permissions.WCFRIAServiceFileAccess, Permissions.CanWriteToTables },
+                                 Permissions.AllPermissions);
                 }
                 using (var ctx = ServerApplicationContext.CreateContext())
                 {

@@ -14,17 +14,8 @@ namespace LightSwitchApplication.Tests
 {
     public class RiaDataTests
     {
-        // A request whose virtual paths map into the given folder, as the web server maps them into the web root.
-        sealed class WorkerRequest : SimpleWorkerRequest
-        {
-            readonly string root;
-
-            internal WorkerRequest(string root) : base("/", root, "", "", TextWriter.Null) { this.root = root; }
-
-            public override string MapPath(string virtualPath) { return this.root + virtualPath; }
-        }
-
-        // A request of the signed-in user in a web application rooted at a copy of the web root's pictures.
+        // A request of the signed-in user in a web application rooted at a copy of the web root's pictures; the
+        // application's paths are set as the web server sets them, and the request maps virtual paths from them.
         static string SignInToRequest(TestDatabase db, string userName)
         {
             string root = Path.Combine(db.Folder, "web");
@@ -34,7 +25,7 @@ namespace LightSwitchApplication.Tests
             AppDomain.CurrentDomain.SetData(".appPath", root + "/");
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
             ApplicationDataTests.SignIn(userName);
-            HttpContext.Current = new HttpContext(new WorkerRequest(root));
+            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("", "", TextWriter.Null));
             HttpContext.Current.User = Thread.CurrentPrincipal;
             return Path.Combine(root, "FileManager");
         }

@@ -2,16 +2,12 @@
 // (App_Data/ApplicationData.sql); AppDomain "DataDirectory" points at it, so the "_IntrinsicData" connection string
 // (app.config, as in Web.config) creates ApplicationData.db there on first open.
 using System;
-using System.Configuration;
-using System.Data.EntityClient;
 using System.IO;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace LightSwitchApplication.Tests
 {
-    using LightSwitchApplication.Implementation;   // its entities, not the public ones of the same names
-
     public sealed class TestDatabase : IDisposable
     {
         public string Folder { get; } = Path.Combine(Path.GetTempPath(), "appdata-" + Guid.NewGuid().ToString("N"));
@@ -41,17 +37,6 @@ namespace LightSwitchApplication.Tests
                 }
                 throw new DirectoryNotFoundException("001_LightSwitchApplication/src");
             }
-        }
-
-        public ApplicationData CreateContext()
-        {
-            var builder = new EntityConnectionStringBuilder
-            {
-                Metadata = "res://*/ApplicationData.csdl|res://*/ApplicationData.ssdl|res://*/ApplicationData.msl",
-                Provider = "System.Data.SqlClient",
-                ProviderConnectionString = ConfigurationManager.ConnectionStrings["_IntrinsicData"].ConnectionString
-            };
-            return new ApplicationData(builder.ConnectionString);
         }
 
         public void Dispose()

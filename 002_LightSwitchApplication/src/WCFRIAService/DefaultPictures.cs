@@ -581,7 +581,7 @@ namespace WCFRIAService
         // its the directory path where uploaded pictures and the thumbnails are saved
         private static string GetFileDirectory()
         {
-            string path = System.Web.Hosting.HostingEnvironment.MapPath("~\\"); // project root folder which in most cases is the BIN folder
+            string path = System.Web.Hosting.HostingEnvironment.MapPath("~/"); // project root folder which in most cases is the BIN folder
             var intIndex = path.ToLower().IndexOf("bin");
             if (intIndex > -1)
             {

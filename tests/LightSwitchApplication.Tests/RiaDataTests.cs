@@ -120,6 +120,11 @@ namespace LightSwitchApplication.Tests
                     Assert.Equal("DefaultFinish.jpg", pictures.IndividualGamePictures.GetQuery().Execute().Single().strPictureFinish);
                     Assert.Equal(File.ReadAllBytes(Path.Combine(files, "draw-card.png")), pictures.GetCardPicture().FileImage);
                     Assert.Equal(File.ReadAllBytes(Path.Combine(files, "Default05_thumb.jpg")), pictures.GetPicture("Default05.jpg").FileImage);
+
+                    // A game whose picture files are missing still lists, with no thumbnails, beside the others.
+                    Game unpainted = ApplicationDataTests.NewGame(ctx.DataWorkspace.ApplicationData, "Unpainted", true);
+                    ctx.DataWorkspace.ApplicationData.SaveChanges();
+                    Assert.Null(pictures.IndividualGamePictures.GetQuery().Execute().Single(g => g.Id == unpainted.Id).PictureStart);
                 }
             }
         }

@@ -218,21 +218,25 @@ namespace WCFRIAService
         // read single thumbnail picture from disk using file image name
         private byte[] GetPictureStream(string filename)
         {
-            // Build Thumbnail disk file name & path
-            string _fileName = String.Format("{0}_thumb{1}", Path.GetFileNameWithoutExtension(filename), Path.GetExtension(filename));
-            string _path = String.Format("{0}\\{1}", GetFileDirectory(), _fileName);
+            try
+            {
+                // Build Thumbnail disk file name & path
+                string _fileName = String.Format("{0}_thumb{1}", Path.GetFileNameWithoutExtension(filename), Path.GetExtension(filename));
+                string _path = String.Format("{0}\\{1}", GetFileDirectory(), _fileName);
 
-            FileStream strm = new FileStream(_path, FileMode.Open);
+                FileStream strm = new FileStream(_path, FileMode.Open);
 
 
-            // Create the byte array to hold the blob
-            long imageFileLength = strm.Length;
-            byte[] imageBlob = new byte[(int)imageFileLength];
-            // Reading the stream within the File into the byte array
-            strm.Read(imageBlob, 0, (int)strm.Length);
-            strm.Close();
+                // Create the byte array to hold the blob
+                long imageFileLength = strm.Length;
+                byte[] imageBlob = new byte[(int)imageFileLength];
+                // Reading the stream within the File into the byte array
+                strm.Read(imageBlob, 0, (int)strm.Length);
+                strm.Close();
 
-            return imageBlob;
+                return imageBlob;
+            }
+            catch { return null; }
         }
 
         // read single thumbnail picture from disk using file name

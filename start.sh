@@ -1,17 +1,17 @@
 #!/bin/sh
 # Builds the application and serves it on 127.0.0.1: nginx in front of fastcgi-mono-server4.
-# Settings (environment): HTTP_PORT (8080), FASTCGI_PORT (9000), WEB_ROOT (001_LightSwitchApplication/src),
+# Settings (environment): HTTP_PORT (8080), FASTCGI_PORT (9000), WEB_ROOT (LightSwitchApplication/src),
 # RUN_DIR (run/: pid files, logs, nginx temp files), SKIP_BUILD=1 skips the build.
 set -e
 cd "$(dirname "$0")"
 HTTP_PORT=${HTTP_PORT:-8080}
 FASTCGI_PORT=${FASTCGI_PORT:-9000}
-WEB_ROOT=$(realpath "${WEB_ROOT:-001_LightSwitchApplication/src}")
+WEB_ROOT=$(realpath "${WEB_ROOT:-LightSwitchApplication/src}")
 RUN_DIR=${RUN_DIR:-run}
 mkdir -p "$RUN_DIR/tmp"
 RUN_DIR=$(realpath "$RUN_DIR")
 
-[ -n "$SKIP_BUILD" ] || dotnet build 001_LightSwitchApplication/LightSwitchApplication.csproj
+[ -n "$SKIP_BUILD" ] || dotnet build LightSwitchApplication/LightSwitchApplication.csproj
 
 export MONO_IOMAP=all
 fastcgi-mono-server4 --applications=/:"$WEB_ROOT" --socket=tcp:127.0.0.1:"$FASTCGI_PORT" \

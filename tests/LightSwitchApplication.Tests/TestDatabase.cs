@@ -25,17 +25,17 @@ namespace LightSwitchApplication.Tests
             SqlServerReplacement.Factory.Register();
         }
 
-        // 001_LightSwitchApplication/src, found upwards from the test assembly.
+        // LightSwitchApplication/src, found upwards from the test assembly.
         public static string WebRoot
         {
             get
             {
                 for (var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
                 {
-                    string root = Path.Combine(d.FullName, "001_LightSwitchApplication", "src");
+                    string root = Path.Combine(d.FullName, "LightSwitchApplication", "src");
                     if (Directory.Exists(root)) return root;
                 }
-                throw new DirectoryNotFoundException("001_LightSwitchApplication/src");
+                throw new DirectoryNotFoundException("LightSwitchApplication/src");
             }
         }
 

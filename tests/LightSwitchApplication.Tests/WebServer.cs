@@ -31,7 +31,7 @@ namespace LightSwitchApplication.Tests
             folder = Path.Combine(Path.GetTempPath(), "webhost-" + Guid.NewGuid().ToString("N"));
             Root = Path.Combine(folder, "root");
             runDir = Path.Combine(folder, "run");
-            Copy(Path.Combine(repo, "001_LightSwitchApplication", "src"), Root);
+            Copy(Path.Combine(repo, "LightSwitchApplication", "src"), Root);
 
             int httpPort = FreePort(), fastCgiPort = FreePort();
             BaseAddress = new Uri("http://127.0.0.1:" + httpPort + "/");

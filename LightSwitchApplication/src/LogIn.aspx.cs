@@ -35,16 +35,16 @@ namespace LightSwitchApplication
 
                     bool success = false;
                     string username = "";
-                    using (var act = ServerApplicationContext.CreateContext())
+                    using (var serverContext = ServerApplicationContext.CreateContext())
                     {
-                        var contents = act.DataWorkspace.DefaultPicturesData.GetQuickCodeRecord(HashString(this.txtQuickCode.Text), HashString(this.hfQuickCode.Value));
+                        var objQuickCodeRecord = serverContext.DataWorkspace.DefaultPicturesData.GetQuickCodeRecord(HashString(this.txtQuickCode.Text), HashString(this.hfQuickCode.Value));
 
-                        if (contents != null)
+                        if (objQuickCodeRecord != null)
                         {
-                            if (contents.QuickCodeString != "")
+                            if (objQuickCodeRecord.QuickCodeString != "")
                             {
                                 success = true;
-                                username = contents.UserName.ToLower();
+                                username = objQuickCodeRecord.UserName.ToLower();
                             }
                         }
                     }

@@ -15,21 +15,21 @@ namespace LightSwitchApplication.Web
             // so the data workspace does not outlive the request.
             using (var applicationContext = ServerApplicationContext<LightSwitchApplication.ServerApplicationContext, LightSwitchApplication.Application, LightSwitchApplication.DataWorkspace>.CreateContext())
             {
-                LightSwitchApplication.QuickCode strQuickCode;
+                LightSwitchApplication.QuickCode objQuickCode;
                 string strCurrentUserName = applicationContext.Application.User.Name.ToLower();
 
                  // The query runs with Execute() before the where clause, so the filter runs in
                  // memory over every quick code. Names are lowercased on both sides to match
                  // case-insensitively.
-                 strQuickCode = (
-                    from ReturnVal in applicationContext.DataWorkspace.ApplicationData.QuickCodes.GetQuery().Execute()
-                    where ReturnVal.UserName.ToLower() == strCurrentUserName
-                    select ReturnVal).FirstOrDefault();
+                 objQuickCode = (
+                    from quickCode in applicationContext.DataWorkspace.ApplicationData.QuickCodes.GetQuery().Execute()
+                    where quickCode.UserName.ToLower() == strCurrentUserName
+                    select quickCode).FirstOrDefault();
 
                  // If the user has no quick code, nothing is deleted and nothing is saved.
-                 if (strQuickCode != null)
+                 if (objQuickCode != null)
                  {
-                     strQuickCode.Delete();
+                     objQuickCode.Delete();
                      applicationContext.DataWorkspace.ApplicationData.SaveChanges();
                  
                  }

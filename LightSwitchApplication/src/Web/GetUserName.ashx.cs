@@ -12,10 +12,10 @@ namespace LightSwitchApplication.Web
 
         public void ProcessRequest(HttpContext context)
         {
-            using (var dataWorkspace = ServerApplicationContext.CreateContext())
+            using (var serverContext = ServerApplicationContext.CreateContext())
             {
                 context.Response.ContentType = "text/plain";
-                context.Response.Write(dataWorkspace.Application.User.Name.ToLower());
+                context.Response.Write(serverContext.Application.User.Name.ToLower());
             }
         }
 

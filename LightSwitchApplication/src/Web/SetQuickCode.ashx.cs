@@ -21,27 +21,27 @@ namespace LightSwitchApplication.Web
 
         public void ProcessRequest(HttpContext context)
         {
-            using (var dataWorkspace = ServerApplicationContext.CreateContext())
+            using (var serverContext = ServerApplicationContext.CreateContext())
             {
 
                 string paramQuickCode = Convert.ToString(context.Request.Params["paramQuickCode"]);
 
-                string strCurrentUserName = dataWorkspace.Application.User.Name.ToLowerInvariant();
+                string strCurrentUserName = serverContext.Application.User.Name.ToLowerInvariant();
 
                 string SecretCodeString = GetRandomString() + DateTime.Now.Ticks.ToString();
                 
-                var existingRecord = (from t in dataWorkspace.DataWorkspace.ApplicationData.QuickCodes.GetQuery().Execute() where t.UserName.ToLowerInvariant() == strCurrentUserName select t).FirstOrDefault();
+                var existingRecord = (from t in serverContext.DataWorkspace.ApplicationData.QuickCodes.GetQuery().Execute() where t.UserName.ToLowerInvariant() == strCurrentUserName select t).FirstOrDefault();
 
                 if (existingRecord == null)
                 {
-                    LightSwitchApplication.QuickCode quickCode = dataWorkspace.DataWorkspace.ApplicationData.QuickCodes.AddNew();
+                    LightSwitchApplication.QuickCode quickCode = serverContext.DataWorkspace.ApplicationData.QuickCodes.AddNew();
 
                     quickCode.UserName = strCurrentUserName;
                     quickCode.QuickCodeString = HashString(paramQuickCode);
                     quickCode.SecretCodeString = HashString(SecretCodeString);
                     quickCode.LastIpAddress = context.Request.UserHostAddress;
                     quickCode.LastUpdated = DateTime.Now;
-                    dataWorkspace.DataWorkspace.ApplicationData.SaveChanges();
+                    serverContext.DataWorkspace.ApplicationData.SaveChanges();
                 }
                 else
                 {
@@ -49,7 +49,7 @@ namespace LightSwitchApplication.Web
                     existingRecord.SecretCodeString = HashString(SecretCodeString);
                     existingRecord.LastIpAddress = context.Request.UserHostAddress;
                     existingRecord.LastUpdated = DateTime.Now;
-                    dataWorkspace.DataWorkspace.ApplicationData.SaveChanges();
+                    serverContext.DataWorkspace.ApplicationData.SaveChanges();
                 }
                 QuickCode objQuickCode = new QuickCode();
                 objQuickCode.SecretCodeString = SecretCodeString;

@@ -68,8 +68,7 @@ namespace LightSwitchApplication
 
         public static string HashString(string paramString)
         {
-            string HashBytes = FormsAuthentication.HashPasswordForStoringInConfigFile(paramString, FormsAuthPasswordFormat.MD5.ToString());
-            return HashBytes;
+            return FormsAuthentication.HashPasswordForStoringInConfigFile(paramString, FormsAuthPasswordFormat.MD5.ToString());
         }
     }
 }

@@ -131,9 +131,8 @@ namespace LightSwitchApplication.Web
                 }
 
                 System.Web.Script.Serialization.JavaScriptSerializer oSerializer = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string sJSON = oSerializer.Serialize(gs);
 
-                context.Response.Write(sJSON);
+                context.Response.Write(oSerializer.Serialize(gs));
 
             }
         }

@@ -24,7 +24,7 @@ namespace LightSwitchApplication.Web
             using (var serverContext = ServerApplicationContext.CreateContext())
             {
 
-                string paramQuickCode = Convert.ToString(context.Request.Params["paramQuickCode"]);
+                string paramQuickCode = context.Request.Params["paramQuickCode"];
 
                 string strCurrentUserName = serverContext.Application.User.Name.ToLowerInvariant();
 
@@ -71,8 +71,7 @@ namespace LightSwitchApplication.Web
 
         public static string HashString(string paramString)
         {
-            string hashString = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(paramString, System.Web.Configuration.FormsAuthPasswordFormat.MD5.ToString());
-            return hashString;
+            return System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(paramString, System.Web.Configuration.FormsAuthPasswordFormat.MD5.ToString());
         }
 
         public bool IsReusable

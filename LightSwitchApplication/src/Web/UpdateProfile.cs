@@ -27,9 +27,9 @@ namespace LightSwitchApplication.Web
                 {
                     // Taken from Params, so it may come from the query string, form or cookies; a
                     // missing value becomes null and is stored as such.
-                    string strEmailAddress = Convert.ToString(context.Request.Params["EmailAddress"]);
+                    string strEmailAddress = context.Request.Params["EmailAddress"];
 
-                    // Stored lower-cased so the case-insensitive lookup above finds this row next
+                    // Stored lower-cased so the case-insensitive lookup below finds this row next
                     // time.
                     string strCurrentUserName = (ctx.Application.User.Name.ToLower());
 

@@ -8,7 +8,6 @@ using LightSwitchApplication.Implementation; // ApplicationData namespace
 using LightSwitchApplication;
 using System.Web; // For using Hosting Environment
 
-using LightSwitchApplication.Implementation;
 using System.Web.Configuration;
 using System.Data.EntityClient;
 using System.Data.Objects;
@@ -185,8 +184,7 @@ namespace WCFRIAService
 
 
                     // Create the byte array to hold the blob
-                    long imageFileLength = strm.Length;
-                    byte[] imageBlob = new byte[(int)imageFileLength];
+                    byte[] imageBlob = new byte[strm.Length];
                     // Reading the stream within the File into the byte array
                     strm.Read(imageBlob, 0, (int)strm.Length);
                     strm.Close();
@@ -228,8 +226,7 @@ namespace WCFRIAService
 
 
                 // Create the byte array to hold the blob
-                long imageFileLength = strm.Length;
-                byte[] imageBlob = new byte[(int)imageFileLength];
+                byte[] imageBlob = new byte[strm.Length];
                 // Reading the stream within the File into the byte array
                 strm.Read(imageBlob, 0, (int)strm.Length);
                 strm.Close();
@@ -256,8 +253,7 @@ namespace WCFRIAService
 
 
                 // Create the byte array to hold the blob
-                long imageFileLength = strm.Length;
-                byte[] imageBlob = new byte[(int)imageFileLength];
+                byte[] imageBlob = new byte[strm.Length];
                 // Reading the stream within the File into the byte array
                 strm.Read(imageBlob, 0, (int)strm.Length);
                 strm.Close();
@@ -286,8 +282,7 @@ namespace WCFRIAService
 
 
                 // Create the byte array to hold the blob
-                long imageFileLength = strm.Length;
-                byte[] imageBlob = new byte[(int)imageFileLength];
+                byte[] imageBlob = new byte[strm.Length];
                 // Reading the stream within the File into the byte array
                 strm.Read(imageBlob, 0, (int)strm.Length);
                 strm.Close();
@@ -330,8 +325,7 @@ namespace WCFRIAService
 
 
                         // Create the byte array to hold the blob
-                        long imageFileLength = strm.Length;
-                        byte[] imageBlob = new byte[(int)imageFileLength];
+                        byte[] imageBlob = new byte[strm.Length];
                         // Reading the stream within the File into the byte array
                         strm.Read(imageBlob, 0, (int)strm.Length);
                         strm.Close();
@@ -378,8 +372,7 @@ namespace WCFRIAService
 
 
                     // Create the byte array to hold the blob
-                    long imageFileLength = strm.Length;
-                    byte[] imageBlob = new byte[(int)imageFileLength];
+                    byte[] imageBlob = new byte[strm.Length];
                     // Reading the stream within the File into the byte array
                     strm.Read(imageBlob, 0, (int)strm.Length);
                     strm.Close();
@@ -457,8 +450,7 @@ namespace WCFRIAService
                     FileStream strm = new FileStream(_path, FileMode.Open);
 
                     // Create the byte array to hold the blob
-                    long imageFileLength = strm.Length;
-                    byte[] imageBlob = new byte[(int)imageFileLength];
+                    byte[] imageBlob = new byte[strm.Length];
                     // Reading the stream within the File into the byte array
                     strm.Read(imageBlob, 0, (int)strm.Length);
                     strm.Close();
@@ -516,7 +508,6 @@ namespace WCFRIAService
 
                 //back to the client
                 objFileRecord.Id = objPictures.Id;
-                objFileRecord.Id = objPictures.Id;
                 objFileRecord.ActualFileName = strFileName;
             }
         }
@@ -526,7 +517,7 @@ namespace WCFRIAService
             // To get active user ID. 
             string strCurrentUserName = GetCurrentUserName();
 
-            // fetch the single row from db where ID matches with originaly deleted file, user only can rename own file
+            // fetch the single row from db where ID matches with the renamed file, user only can rename own file
             Picture objPictures = Context.Pictures
                             .Where(Pictures => Pictures.Id == objFileRecord.Id)
                             .Where(Pictures => Pictures.UserID == strCurrentUserName)
@@ -585,7 +576,7 @@ namespace WCFRIAService
         // its the directory path where uploaded pictures and the thumbnails are saved
         private static string GetFileDirectory()
         {
-            string path = System.Web.Hosting.HostingEnvironment.MapPath("~/"); // project root folder which in most cases is the BIN folder
+            string path = System.Web.Hosting.HostingEnvironment.MapPath("~/"); // root folder of the web application
             var intIndex = path.ToLower().IndexOf("bin");
             if (intIndex > -1)
             {
@@ -670,15 +661,13 @@ namespace WCFRIAService
         [Query(IsDefault = true)]
         public IQueryable<QuickCodeRecord> GetAllQuickCodeRecord()
         {
-            List<QuickCodeRecord> QuickCodeRecords = new List<QuickCodeRecord>();
-
-            return QuickCodeRecords.AsQueryable();
+            return new List<QuickCodeRecord>().AsQueryable();
         }
 
-        // To return a single QuickRecord database table record based on 2 string keys
+        // To return a single QuickCodes database table record based on 2 string keys
         public QuickCodeRecord GetQuickCodeRecord(string QuickCodeString, string SecretCodeString)
         {      
-            QuickCodeRecord objFileRecord = Context.QuickCodes
+            return Context.QuickCodes
                 .Where(QuickCodes => QuickCodes.QuickCodeString == QuickCodeString)
                 .Where(QuickCodes => QuickCodes.SecretCodeString == SecretCodeString)
                 .Select(QuickCodes => new QuickCodeRecord
@@ -689,8 +678,6 @@ namespace WCFRIAService
                     SecretCodeString = QuickCodes.SecretCodeString
                 })
                 .FirstOrDefault();
-
-            return objFileRecord;
         }
 
         // Called by the RIA services query pipeline.

@@ -26,8 +26,8 @@ namespace LightSwitchApplication
         {
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, Card>.Entry temp1 = MethodSetProperties.Cards_Single;
-                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, Card>.Entry temp2 = PropertySetProperties.Cards;
+                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, Card>.Entry initializeMethodEntry = MethodSetProperties.Cards_Single;
+                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, Card>.Entry initializeEntry = PropertySetProperties.Cards;
             }
 
             public DetailsClass()

@@ -368,8 +368,7 @@ namespace LightSwitchApplication
                 private static bool _Id_ComputeIsReadOnly(Card e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _Id_Validate(Card e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -401,8 +400,7 @@ namespace LightSwitchApplication
                 private static bool _RowVersion_ComputeIsReadOnly(Card e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _RowVersion_Validate(Card e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -434,8 +432,7 @@ namespace LightSwitchApplication
                 private static bool _CardDescription_ComputeIsReadOnly(Card e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _CardDescription_Validate(Card e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -467,8 +464,7 @@ namespace LightSwitchApplication
                 private static bool _CardText_ComputeIsReadOnly(Card e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _CardText_Validate(Card e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -500,8 +496,7 @@ namespace LightSwitchApplication
                 private static bool _SpacesToMove_ComputeIsReadOnly(Card e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _SpacesToMove_Validate(Card e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -533,8 +528,7 @@ namespace LightSwitchApplication
                 private static bool _Game_ComputeIsReadOnly(Card e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _Game_Validate(Card e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)

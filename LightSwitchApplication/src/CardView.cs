@@ -192,8 +192,8 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __CardView_AllowSaveWithErrors(CardView e)
             {
-                bool results = false;
-                return results;
+                bool result = false;
+                return result;
             }
             
             /// <summary>

@@ -220,8 +220,8 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.CreateQueryMethod<DefaultPicturesData, DetailsClass, UserAndDefaultPicture>.Entry a = LightSwitchApplication.DefaultPicturesData.DetailsClass.MethodSetProperties.GetUserPictures;
-                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<DefaultPicturesData, DetailsClass, UserAndDefaultPicture>.Entry c = LightSwitchApplication.DefaultPicturesData.DetailsClass.PropertySetProperties.UserAndDefaultPictures;
+                Microsoft.LightSwitch.Details.Framework.CreateQueryMethod<DefaultPicturesData, DetailsClass, UserAndDefaultPicture>.Entry initializeMethodEntry = LightSwitchApplication.DefaultPicturesData.DetailsClass.MethodSetProperties.GetUserPictures;
+                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<DefaultPicturesData, DetailsClass, UserAndDefaultPicture>.Entry initializeEntry = LightSwitchApplication.DefaultPicturesData.DetailsClass.PropertySetProperties.UserAndDefaultPictures;
             }
             
             public DetailsClass()

@@ -573,8 +573,7 @@ namespace LightSwitchApplication
 			{
 				// New entities are always built with the given entity set so they belong to that
 				// set from the start.
-				LightSwitchApplication.EmailAddress e = new LightSwitchApplication.EmailAddress(es);
-				return e;
+				return new LightSwitchApplication.EmailAddress(es);
 			}
 			
 			/// <summary>
@@ -591,8 +590,8 @@ namespace LightSwitchApplication
 			{
 				// Returning false means saving with validation errors is not allowed by this
 				// callback.
-				bool performGenericBehavior = default (bool);
-				return performGenericBehavior;
+				bool result = default (bool);
+				return result;
 			}
 			
 			/// <summary>

@@ -704,10 +704,10 @@ namespace LightSwitchApplication
 
 // The answer is a fixed value and the parameter e is never read. No field of the Game, IsGameReady
 // included, changes the outcome.
-bool validationResult = false;
+bool result = false;
 // Every per-property Validate method below is empty. So any error this hook blocks comes from
 // checks made outside this class.
-return validationResult;
+return result;
             }
             
             #region Constructor

@@ -984,8 +984,7 @@ namespace LightSwitchApplication
                 private static bool _Id_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _Id_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1017,8 +1016,7 @@ namespace LightSwitchApplication
                 private static bool _RowVersion_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _RowVersion_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1050,8 +1048,7 @@ namespace LightSwitchApplication
                 private static bool _GameState_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _GameState_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1083,8 +1080,7 @@ namespace LightSwitchApplication
                 private static bool _CreatedDateTime_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _CreatedDateTime_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1116,8 +1112,7 @@ namespace LightSwitchApplication
                 private static bool _LastUpdatedDateTime_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _LastUpdatedDateTime_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1149,8 +1144,7 @@ namespace LightSwitchApplication
                 private static bool _CurrentPlayerNeedsToDrawCard_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _CurrentPlayerNeedsToDrawCard_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1182,8 +1176,7 @@ namespace LightSwitchApplication
                 private static bool _CurrentPlayerUserName_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _CurrentPlayerUserName_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1215,8 +1208,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerOneUserName_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerOneUserName_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1248,8 +1240,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerTwoUserName_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerTwoUserName_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1281,8 +1272,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerOneBombSpace_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerOneBombSpace_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1314,8 +1304,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerTwoBombSpace_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerTwoBombSpace_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1347,8 +1336,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerOneLastDieRoll_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerOneLastDieRoll_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1380,8 +1368,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerTwoLastDieRoll_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerTwoLastDieRoll_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1413,8 +1400,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerOneLastInitialSpace_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerOneLastInitialSpace_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1446,8 +1432,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerTwoLastInitialSpace_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerTwoLastInitialSpace_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1479,8 +1464,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerOneLastFinalSpace_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerOneLastFinalSpace_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1512,8 +1496,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerTwoLastFinalSpace_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerTwoLastFinalSpace_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1545,8 +1528,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerOneLastStatusMessage_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerOneLastStatusMessage_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1578,8 +1560,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerTwoLastStatusMessage_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerTwoLastStatusMessage_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1611,8 +1592,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerOneLastDrawCard_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerOneLastDrawCard_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1644,8 +1624,7 @@ namespace LightSwitchApplication
                 private static bool _PlayerTwoLastDrawCard_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _PlayerTwoLastDrawCard_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1677,8 +1656,7 @@ namespace LightSwitchApplication
                 private static bool _LastCardDrawn_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _LastCardDrawn_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1710,8 +1688,7 @@ namespace LightSwitchApplication
                 private static bool _WinningPlayerUserName_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _WinningPlayerUserName_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1743,8 +1720,7 @@ namespace LightSwitchApplication
                 private static bool _Game_ComputeIsReadOnly(GameSession e)
                 {
                     bool result = default(bool);
-                    bool baseResult = result;
-                    return baseResult;
+                    return result;
                 }
 
                 private static void _Game_Validate(GameSession e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)

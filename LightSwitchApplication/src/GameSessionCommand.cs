@@ -152,7 +152,7 @@ namespace LightSwitchApplication {
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.GameSessionCommand, global::LightSwitchApplication.GameSessionCommand.DetailsClass, string>.Data _UserName;
             static DetailsClass() {
                 __GameSessionCommandEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.GameSessionCommand, global::LightSwitchApplication.GameSessionCommand.DetailsClass>.Entry(__GameSessionCommand_CreateNew, __GameSessionCommand_Created, __GameSessionCommand_AllowSaveWithErrors);
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.GameSessionCommand, global::LightSwitchApplication.GameSessionCommand.DetailsClass, int>.Entry __selectEntry_0 = global::LightSwitchApplication.GameSessionCommand.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.GameSessionCommand, global::LightSwitchApplication.GameSessionCommand.DetailsClass, int>.Entry initializeEntry = global::LightSwitchApplication.GameSessionCommand.DetailsClass.PropertySetProperties.Id;
             }
             
             private static global::LightSwitchApplication.GameSessionCommand __GameSessionCommand_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.GameSessionCommand> es) {

@@ -76,8 +76,8 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var m = global::LightSwitchApplication.AllGamesAndCardsData.DetailsClass.MethodSetProperties.GameViews_Single;
-                var p = global::LightSwitchApplication.AllGamesAndCardsData.DetailsClass.PropertySetProperties.GameViews;
+                var initializeMethodEntry = global::LightSwitchApplication.AllGamesAndCardsData.DetailsClass.MethodSetProperties.GameViews_Single;
+                var initializeEntry = global::LightSwitchApplication.AllGamesAndCardsData.DetailsClass.PropertySetProperties.GameViews;
             }
 
             public DetailsClass() : 
@@ -226,7 +226,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (global::LightSwitchApplication.Application)global::LightSwitchApplication.Application.Current;
+                return global::LightSwitchApplication.Application.Current;
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -262,16 +262,16 @@ namespace LightSwitchApplication
             
             private static bool __GameViews_CanRead(global::LightSwitchApplication.AllGamesAndCardsDataService d)
             {
-                bool is__CanReadBoolToken = true;
-                return is__CanReadBoolToken;
+                bool result = true;
+                return result;
             }
             private static void __GameViews_Validate(global::LightSwitchApplication.AllGamesAndCardsDataService d, global::LightSwitchApplication.GameView e, global::Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
             {
             }
             private static bool __CardViews_CanRead(global::LightSwitchApplication.AllGamesAndCardsDataService d)
             {
-                bool is__CanReadBoolToken = true;
-                return is__CanReadBoolToken;
+                bool result = true;
+                return result;
             }
             private static void __CardViews_Validate(global::LightSwitchApplication.AllGamesAndCardsDataService d, global::LightSwitchApplication.CardView e, global::Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
             {

@@ -187,7 +187,7 @@ namespace LightSwitchApplication
             
             static DetailsClass()
             {
-                EntityStorageProperty<QuickCode, QuickCode.DetailsClass, int>.Entry Id = DetailsClass.PropertySetProperties.Id;
+                EntityStorageProperty<QuickCode, QuickCode.DetailsClass, int>.Entry initializeEntry = DetailsClass.PropertySetProperties.Id;
             }
             
             private static QuickCode _QuickCode_CreateNew(EntitySet<QuickCode> es)

@@ -43,7 +43,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                // This walks four Details levels and casts the result to this application's
+                // This walks three Details levels and casts the result to this application's
                 // DataWorkspace. A null EntitySet anywhere in the chain throws
                 // NullReferenceException. A workspace of another type throws InvalidCastException.
                 // It is only usable on an entity that belongs to an entity set.
@@ -74,7 +74,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// PictureStart is the image for the opening screen. Its text partner is strPictureStart,
+        /// PictureStart is the image of the start space. Its file-name partner is strPictureStart,
         /// and the two are separate entries with no link enforced here.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -94,8 +94,8 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the first of ten per-frame images, PictureSpace01 to PictureSpace10. Each has
-        /// its own entry and its own strPictureSpace text partner.
+        /// This is the first of ten board-space images, PictureSpace01 to PictureSpace10. Each has
+        /// its own entry and its own strPictureSpace file-name partner.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -112,8 +112,8 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the frame image after PictureSpace01. It is keyed to the PictureSpace02 entry
-        /// only, so renumbering frames means changing the property, its entry, its stub field and
+        /// This is the board-space image after PictureSpace01. It is keyed to the PictureSpace02 entry
+        /// only, so renumbering spaces means changing the property, its entry, its stub field and
         /// the interface member together.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -131,7 +131,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the frame image keyed to PictureSpace03 in both accessors.
+        /// This is the board-space image keyed to PictureSpace03 in both accessors.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -148,7 +148,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the frame image keyed to PictureSpace04 in both accessors.
+        /// This is the board-space image keyed to PictureSpace04 in both accessors.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -165,7 +165,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the frame image keyed to PictureSpace05 in both accessors.
+        /// This is the board-space image keyed to PictureSpace05 in both accessors.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -182,7 +182,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the frame image keyed to PictureSpace06 in both accessors.
+        /// This is the board-space image keyed to PictureSpace06 in both accessors.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -199,7 +199,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the frame image keyed to PictureSpace07 in both accessors.
+        /// This is the board-space image keyed to PictureSpace07 in both accessors.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -216,7 +216,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the frame image keyed to PictureSpace08 in both accessors.
+        /// This is the board-space image keyed to PictureSpace08 in both accessors.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -233,7 +233,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the frame image keyed to PictureSpace09 in both accessors.
+        /// This is the board-space image keyed to PictureSpace09 in both accessors.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -250,8 +250,8 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the last of the ten frame images, PictureSpace10. PictureFinish follows as a
-        /// separate closing-screen image, not as an eleventh frame.
+        /// This is the last of the ten board-space images, PictureSpace10. PictureFinish follows as a
+        /// separate finish-space image, not as an eleventh space.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -268,7 +268,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// PictureFinish is the closing-screen image. Its text partner is strPictureFinish.
+        /// PictureFinish is the finish-space image. Its file-name partner is strPictureFinish.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -285,7 +285,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// strPictureStart holds the text for the opening screen. Get and set use the string-typed
+        /// strPictureStart holds the picture file name of the start space. Get and set use the string-typed
         /// strPictureStart entry.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -305,7 +305,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 01, keyed to strPictureSpace01 and paired by name with
+        /// This is the picture file name of space 01, keyed to strPictureSpace01 and paired by name with
         /// PictureSpace01.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -323,7 +323,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 02, keyed to strPictureSpace02 and paired by name with
+        /// This is the picture file name of space 02, keyed to strPictureSpace02 and paired by name with
         /// PictureSpace02.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -341,7 +341,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 03, keyed to strPictureSpace03.
+        /// This is the picture file name of space 03, keyed to strPictureSpace03.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -358,7 +358,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 04, keyed to strPictureSpace04.
+        /// This is the picture file name of space 04, keyed to strPictureSpace04.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -375,7 +375,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 05, keyed to strPictureSpace05.
+        /// This is the picture file name of space 05, keyed to strPictureSpace05.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -392,7 +392,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 06, keyed to strPictureSpace06.
+        /// This is the picture file name of space 06, keyed to strPictureSpace06.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -409,7 +409,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 07, keyed to strPictureSpace07.
+        /// This is the picture file name of space 07, keyed to strPictureSpace07.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -426,7 +426,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 08, keyed to strPictureSpace08.
+        /// This is the picture file name of space 08, keyed to strPictureSpace08.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -443,7 +443,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 09, keyed to strPictureSpace09.
+        /// This is the picture file name of space 09, keyed to strPictureSpace09.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -460,7 +460,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// This is the text for frame 10, keyed to strPictureSpace10, the last per-frame text.
+        /// This is the picture file name of space 10, keyed to strPictureSpace10, the last of the space file names.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -477,7 +477,7 @@ namespace LightSwitchApplication
         }
 
         /// <summary>
-        /// strPictureFinish holds the closing-screen text, keyed to the strPictureFinish entry and
+        /// strPictureFinish holds the picture file name of the finish space, keyed to the strPictureFinish entry and
         /// paired by name with PictureFinish.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1523,7 +1523,7 @@ namespace LightSwitchApplication
                 }
                 
                 /// <summary>
-                /// This is the entry for PictureSpace10, the last frame image entry.
+                /// This is the entry for PictureSpace10, the last board-space image entry.
                 /// </summary>
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<IndividualGamePicture, IndividualGamePicture.DetailsClass, byte[]>.Entry PictureSpace10 =
@@ -1561,7 +1561,7 @@ namespace LightSwitchApplication
                 }
                 
                 /// <summary>
-                /// This is the entry for PictureFinish, the closing-screen image, with the same
+                /// This is the entry for PictureFinish, the finish-space image, with the same
                 /// callback pattern.
                 /// </summary>
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

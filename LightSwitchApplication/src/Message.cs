@@ -446,7 +446,7 @@ namespace LightSwitchApplication
             }
             
 			/// <summary>
-			/// Holds <see cref="DetailsSetEntry{TEntity, TDetails}"/> instances for the properties and code properties of the Message entity.
+			/// Holds <see cref="Microsoft.LightSwitch.Details.Framework.EntityStorageProperty{TEntity, TDetails, TValue}.Entry"/> and <see cref="Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty{TEntity, TDetails, TValue}.Entry"/> instances for the properties and code properties of the Message entity.
 			/// </summary>
             [global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -161,31 +161,31 @@ namespace LightSwitchApplication
             private static readonly Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass>.Entry __PictureEntry;
 
             /// <summary>
-            /// Errata for storage property Id.
+            /// Details for storage property Id.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, int>.Data _Id;
 
             /// <summary>
-            /// Errata for storage property RowVersion.
+            /// Details for storage property RowVersion.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, byte[]>.Data _RowVersion;
 
             /// <summary>
-            /// Errata for storage property UserID.
+            /// Details for storage property UserID.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, string>.Data _UserID;
 
             /// <summary>
-            /// Errata for storage property ActualFileName.
+            /// Details for storage property ActualFileName.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, string>.Data _ActualFileName;
 
             /// <summary>
-            /// Errata for storage property PictureName.
+            /// Details for storage property PictureName.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, string>.Data _PictureName;
@@ -223,7 +223,7 @@ namespace LightSwitchApplication
             }
 
             /// <summary>
-            /// Gets errata for entity commands.
+            /// Gets details for entity commands.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -236,7 +236,7 @@ namespace LightSwitchApplication
             }
 
             /// <summary>
-            /// Gets errata for entity methods.
+            /// Gets details for entity methods.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -249,7 +249,7 @@ namespace LightSwitchApplication
             }
 
             /// <summary>
-            /// Gets errata for entity properties.
+            /// Gets details for entity properties.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -262,7 +262,7 @@ namespace LightSwitchApplication
             }
 
             /// <summary>
-            /// Provides property errata for Picture entity.
+            /// Provides property details for Picture entity.
             /// </summary>
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
@@ -274,7 +274,7 @@ namespace LightSwitchApplication
                 }
 
                 /// <summary>
-                /// Gets Id property errata.
+                /// Gets Id property details.
                 /// </summary>
                 public Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, int> Id
                 {
@@ -285,7 +285,7 @@ namespace LightSwitchApplication
                 }
 
                 /// <summary>
-                /// Gets RowVersion property errata.
+                /// Gets RowVersion property details.
                 /// </summary>
                 public Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, byte[]> RowVersion
                 {
@@ -296,7 +296,7 @@ namespace LightSwitchApplication
                 }
 
                 /// <summary>
-                /// Gets UserID property errata.
+                /// Gets UserID property details.
                 /// </summary>
                 public Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, string> UserID
                 {
@@ -307,7 +307,7 @@ namespace LightSwitchApplication
                 }
 
                 /// <summary>
-                /// Gets ActualFileName property errata.
+                /// Gets ActualFileName property details.
                 /// </summary>
                 public Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, string> ActualFileName
                 {
@@ -318,7 +318,7 @@ namespace LightSwitchApplication
                 }
 
                 /// <summary>
-                /// Gets PictureName property errata.
+                /// Gets PictureName property details.
                 /// </summary>
                 public Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Picture, LightSwitchApplication.Picture.DetailsClass, string> PictureName
                 {

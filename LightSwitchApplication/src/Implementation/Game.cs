@@ -115,7 +115,7 @@ namespace LightSwitchApplication.Implementation
         {
             get
             {
-                // GetValidValue hands back the stored array through the Entity Framework helper
+                // GetValidValue hands back a copy of the stored array through the Entity Framework helper
                 // rather than the private field directly; the setter stores whatever array it is
                 // given, null included, even though the mapping declares the column not nullable.
                 return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._RowVersion);

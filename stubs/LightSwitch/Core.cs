@@ -217,16 +217,11 @@ namespace Microsoft.LightSwitch.Server
 // Namespaces that the project's files import without using a type of them.
 namespace Microsoft.LightSwitch.BusinessLogic.Internal { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Data { internal static class Imported { } }
-namespace Microsoft.LightSwitch.Details { internal static class Imported { } }
-namespace Microsoft.LightSwitch.Details.Server.Providers { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Details.Server.Providers.DataService.EntityFramework { internal static class Imported { } }
-namespace Microsoft.LightSwitch.Framework.Client { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Framework.Client.SharedUtilities { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Framework.Rules { internal static class Imported { } }
-namespace Microsoft.LightSwitch.Presentation { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Presentation.Extensions { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Security.Server { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Server.DataService { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Server.Providers { internal static class Imported { } }
 namespace Microsoft.LightSwitch.Validation { internal static class Imported { } }
-namespace Microsoft.LightSwitch.ServerGenerated { internal static class Imported { } }

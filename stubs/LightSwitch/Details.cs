@@ -320,7 +320,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         where TDataWorkspace : DataWorkspace<TDataWorkspace, TDetails>
         where TDetails : DataWorkspaceDetails<TDataWorkspace, TDetails>, new()
     {
-        internal TDataWorkspace workspace;
         internal readonly List<IDataServiceCore> services = new List<IDataServiceCore>();
 
         public static TDataService GetValue<TDataService>(TDataWorkspace dataWorkspace, DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService>.Entry entry)
@@ -536,14 +535,12 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public sealed class Entry : IItemEntry
         {
-            internal readonly string name;
             internal readonly DetailsStub<TDetails, Data> stub;
             internal readonly Func<TDetails, IEnumerable<TValue>> getReferencedEntities;
             internal readonly Func<TDetails, IEnumerable> getEntityCollection;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IEnumerable<TValue>> getReferencedEntities, Func<TDetails, IEnumerable> getEntityCollection)
             {
-                this.name = name;
                 this.stub = stub;
                 this.getReferencedEntities = getReferencedEntities;
                 this.getEntityCollection = getEntityCollection;
@@ -678,12 +675,10 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public sealed class Entry : IItemEntry
         {
-            internal readonly string name;
             internal readonly DetailsStub<TDetails, Data> stub;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub)
             {
-                this.name = name;
                 this.stub = stub;
             }
 

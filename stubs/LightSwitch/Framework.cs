@@ -44,7 +44,6 @@ namespace Microsoft.LightSwitch.Framework
         }
 
         string IEntitySetCore.Name { get { return this.name; } }
-        IDataServiceCore IEntitySetCore.Service { get { return this.service; } }
 
         public IDataServiceQueryable<TEntity> GetQuery()
         {
@@ -232,10 +231,10 @@ namespace Microsoft.LightSwitch.Framework.Base
         {
             var set = (EntitySet<TEntity>)((IDataServiceCore)this).GetEntitySet(typeof(TEntity));
             var operation = Registry.Find<IOperationEntry>(this.GetType(), name);
-            var query = Registry.Find<IQueryEntry>(this.GetType(), "");
+            var queryHooks = Registry.Find<IQueryEntry>(this.GetType(), "");
             if (operation != null && !operation.CanExecute(this)) throw new UnauthorizedAccessException(name + " is not permitted.");
             if (operation != null) operation.Executing(this, args);
-            if (query != null) query.Executing(this, name);
+            if (queryHooks != null) queryHooks.Executing(this, name);
             try
             {
                 IEnumerable<TEntity> rows = name == set.Name + "_Single" || name == set.Name + "_SingleOrDefault"
@@ -245,13 +244,13 @@ namespace Microsoft.LightSwitch.Framework.Base
                 if (operation != null) result = (System.Linq.IQueryable<TEntity>)operation.Preprocess(this, args.Concat(new object[] { result }).ToArray());
                 List<TEntity> list = result.ToList();
                 if (operation != null) operation.Executed(this, args);
-                if (query != null) query.Executed(this, name);
+                if (queryHooks != null) queryHooks.Executed(this, name);
                 return list;
             }
             catch (Exception exception)
             {
                 if (operation != null) operation.Failed(this, args, exception);
-                if (query != null) query.Failed(this, name);
+                if (queryHooks != null) queryHooks.Failed(this, name);
                 throw;
             }
         }
@@ -271,7 +270,7 @@ namespace Microsoft.LightSwitch.Framework.Base
                 if (this.details == null)
                 {
                     Registry.Prepare(typeof(TDetails));
-                    this.details = new TDetails { workspace = (TDataWorkspace)this };
+                    this.details = new TDetails();
                 }
                 return this.details;
             }

@@ -32,7 +32,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     internal interface IEntitySetCore
     {
         string Name { get; }
-        IDataServiceCore Service { get; }
     }
 
     internal interface IDataServiceCore : IDataService

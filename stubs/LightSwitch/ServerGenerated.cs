@@ -204,8 +204,8 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         // An entity set reads the domain service's default query for the set's inner type.
         internal override IEnumerable Read(string entitySetName, Type implementationType)
         {
-            Type rows = typeof(IQueryable<>).MakeGenericType(this.ConvertType(implementationType));
-            MethodInfo query = typeof(TDomainService).GetMethods().First(m => m.ReturnType == rows
+            Type queryType = typeof(IQueryable<>).MakeGenericType(this.ConvertType(implementationType));
+            MethodInfo query = typeof(TDomainService).GetMethods().First(m => m.ReturnType == queryType
                 && m.GetCustomAttributes(typeof(QueryAttribute), true).Cast<QueryAttribute>().Any(q => q.IsDefault));
             return this.ToImplementation(implementationType, Call(new TDomainService(), query, new object[0]));
         }

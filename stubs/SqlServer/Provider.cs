@@ -29,7 +29,7 @@ namespace SqlServerReplacement
         public override DbConnection CreateConnection()
         {
             var c = new SqliteConnection();
-            c.StateChange += (s, e) => { if (e.CurrentState == ConnectionState.Open) CreateIfNew(((SqliteConnection)s).ConnectionString); };
+            c.StateChange += (s, e) => { if (e.CurrentState == ConnectionState.Open) CreateIfNew(c.ConnectionString); };
             return c;
         }
         public override DbCommand CreateCommand() { return new SqliteCommand(); }
@@ -62,17 +62,18 @@ namespace SqlServerReplacement
                 {
                     c.Open();
                     using (var t = c.BeginTransaction())
-                    using (var empty = new SqliteCommand("SELECT count(*) FROM sqlite_master", c, t))
+                    using (var tableCount = new SqliteCommand("SELECT count(*) FROM sqlite_master", c, t))
                     using (var create = new SqliteCommand(File.ReadAllText(script), c, t))
                     {
-                        if (Convert.ToInt64(empty.ExecuteScalar()) == 0) create.ExecuteNonQuery();
+                        if (Convert.ToInt64(tableCount.ExecuteScalar()) == 0) create.ExecuteNonQuery();
                         t.Commit();
                     }
                 }
             }
         }
 
-        // Call once before the first Entity Framework use (the web app does it through RegistrationModule).
+        // Call before the first Entity Framework use (the web app does it through RegistrationModule); later calls do
+        // nothing.
         // Mono 6.8 (like .NET 4.x) always puts its built-in SqlClient row into DbProviderFactories' table and silently
         // drops a config <add> with the same invariant name, so this repoints that cached row at this factory.
         public static void Register()

@@ -104,7 +104,7 @@ namespace LightSwitchApplication.Tests
                     var data = ctx.DataWorkspace.ApplicationData;
                     Game game = NewGame(data, "Race", true);
                     game.GameName = null;
-                    Card card = Filled(data.Cards.AddNew());
+                    Filled(data.Cards.AddNew());
                     var error = Assert.Throws<ValidationException>(() => data.SaveChanges());
                     Assert.Equal(new[] { "GameName is required.", "Game is required." }, error.ValidationResults.Select(r => r.Message).ToArray());
                 }
